@@ -19,6 +19,43 @@ namespace ASP {
     /// </remarks>
     public partial class admin_systemsettings_default_aspx : admin_systemsettings_default {
         
+        private static global::System.Reflection.MethodInfo @__PageInspector_SetTraceDataMethod = global::ASP.admin_systemsettings_default_aspx.@__PageInspector_LoadHelper("SetTraceData");
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_systemsettings_default_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static global::System.Reflection.MethodInfo @__PageInspector_LoadHelper(string helperName) {
+            global::System.Type helperClass = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false);
+            if ((helperClass != null)) {
+                return helperClass.GetMethod(helperName, (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static));
+            }
+            return null;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__PageInspector_SetTraceData(object[] parameters) {
+            if ((global::ASP.admin_systemsettings_default_aspx.@__PageInspector_SetTraceDataMethod != null)) {
+                global::ASP.admin_systemsettings_default_aspx.@__PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(admin_systemsettings_default_aspx @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.@__BuildControl__control1());
+            @__parser.AddParsedSubObject(this.@__BuildControlform1());
+            @__parser.AddParsedSubObject(this.@__BuildControl__control1339());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
         /// <summary>
         /// Builds the AJAX panel that wraps the whole settings form and returns it fully populated.
         /// Everything the page shows goes inside this one panel: the header image, the tab strip,
